@@ -423,7 +423,7 @@ public partial class SudokuForm: Form
 		else
 			{
 			int ValueCount= 0;
-			foreach( int Value in List)
+			foreach( int Digit in List)
 				ValueCount++;
 
 			if( ValueCount!=1)
