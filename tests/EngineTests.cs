@@ -55,6 +55,10 @@ public class EngineTests
 		dynamic Field= New( Engine, "SudokuField", "123456780000000009" + new string( '0', 63));
 		Assert.Equal( "NoSolution", Field.Solve().ToString());
 		Assert.Equal( 0, Field.Digits[ 0,8]);
+
+		// A full grid whose givens break the rules: 3 twice in row 0.
+		Field= New( Engine, "SudokuField", "3" + Solution.Substring( 1));
+		Assert.Equal( "NoSolution", Field.Solve().ToString());
 		}
 
 	[Theory, InlineData( "SudokuLib", 30), InlineData( "Sudoku", 30)]

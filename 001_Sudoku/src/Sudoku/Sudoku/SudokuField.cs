@@ -255,7 +255,7 @@ namespace Sudoku
         Solution = new SudokuField(this);
         return Status + 1;
       }
-      if (Digits[i, j] != 0) return Search(Status, i + (j + 1) / nn - j / nn, (j + 1) % nn);
+      if (Digits[i, j] != 0) return TestRules(i, j, Digits[i, j]) ? Search(Status, i + (j + 1) / nn - j / nn, (j + 1) % nn) : Status;
       if ((++Iterations) >= MaxIterations) return SudokuStatus.Timeout;
       for (int k = 1; k <= nn; k++)
         if (TestRules(i, j, k))
