@@ -43,49 +43,49 @@ public partial class SudokuField
       h = c = new ColumnObject(null, Constraint.Head, -1);
       p = c;
 
-      ColumnObject[,] ColumnObjectsX = new ColumnObject[9, 9]; // Cell
-      for (i = 0; i < 9; ++i) {
-          for (j = 0; j < 9; ++j) {
-              ColumnObjectsX[i, j] = c = new ColumnObject(p, Constraint.OneDigitInEachCell, -1);
+      ColumnObject[,] CellColumnObjects = new ColumnObject[nn, nn]; // Cell
+      for (i = 0; i < nn; ++i) {
+          for (j = 0; j < nn; ++j) {
+              CellColumnObjects[i, j] = c = new ColumnObject(p, Constraint.OneDigitInEachCell, -1);
               p = c;
           }
       }
 
-      ColumnObject[,] ColumnObjectsY = new ColumnObject[9, 9]; // Row
-      for (l = 1; l <= 9; ++l) {
-          for (i = 0; i < 9; ++i) {
-              ColumnObjectsY[l - 1, i] = c = new ColumnObject(p, Constraint.EachDigitInRowOnce, i);
+      ColumnObject[,] RowColumnObjects = new ColumnObject[nn, nn]; // Row
+      for (l = 1; l <= nn; ++l) {
+          for (i = 0; i < nn; ++i) {
+              RowColumnObjects[l - 1, i] = c = new ColumnObject(p, Constraint.EachDigitInRowOnce, i);
               p = c;
           }
       }
 
-      ColumnObject[,] ColumnObjectsZ = new ColumnObject[9, 9]; // Column
-      for (l = 1; l <= 9; ++l) {
-          for (j = 0; j < 9; ++j) {
-              ColumnObjectsZ[l - 1, j] = c = new ColumnObject(p, Constraint.EachDigitInColumnOnce, j);
+      ColumnObject[,] ColumnColumnObjects = new ColumnObject[nn, nn]; // Column
+      for (l = 1; l <= nn; ++l) {
+          for (j = 0; j < nn; ++j) {
+              ColumnColumnObjects[l - 1, j] = c = new ColumnObject(p, Constraint.EachDigitInColumnOnce, j);
               p = c;
           }
       }
 
-      ColumnObject[,] ColumnObjectsB = new ColumnObject[9, 9]; // Block
-      for (l = 1; l <= 9; ++l) {
-          for (u = 0; u < 9; ++u) {
-              ColumnObjectsB[l - 1, u] = c = new ColumnObject(p, Constraint.EachDigitInBlockOnce, l);
+      ColumnObject[,] BlockColumnObjects = new ColumnObject[nn, nn]; // Block
+      for (l = 1; l <= nn; ++l) {
+          for (u = 0; u < nn; ++u) {
+              BlockColumnObjects[l - 1, u] = c = new ColumnObject(p, Constraint.EachDigitInBlockOnce, l);
               p = c;
           }
       }
 
-      int i3;
-      for (i = 0; i < 9; ++i) {
-          for (j = 0; j < 9; ++j) {
-              for (l = 1; l <= 9; ++l) {
+      int Block;
+      for (i = 0; i < nn; ++i) {
+          for (j = 0; j < nn; ++j) {
+              for (l = 1; l <= nn; ++l) {
                   if (Digits[i, j] == l  ||  Digits[i, j] == 0) {
                       // l is possible digit
-                      i3 = 3 * (i / 3) + j / 3;
-                      p = new DataObject(null, ColumnObjectsX[i, j]);
-                      p = new DataObject(p, ColumnObjectsY[l - 1, i]);
-                      p = new DataObject(p, ColumnObjectsZ[l - 1, j]);
-                      p = new DataObject(p, ColumnObjectsB[l - 1, i3]);
+                      Block = n * (i / n) + j / n;
+                      p = new DataObject(null, CellColumnObjects[i, j]);
+                      p = new DataObject(p, RowColumnObjects[l - 1, i]);
+                      p = new DataObject(p, ColumnColumnObjects[l - 1, j]);
+                      p = new DataObject(p, BlockColumnObjects[l - 1, Block]);
                   }
               }
           }
@@ -121,11 +121,11 @@ public partial class SudokuField
   }
 
   private SudokuField(DataObject[] SelectedRows, int k) {
-    Digits = new int[9, 9];
-    Lists = new SudokuList[9, 9];
+    Digits = new int[nn, nn];
+    Lists = new SudokuList[nn, nn];
     Clear();
-    for (int i3 = 0; i3 < k; ++i3) {
-        DataObject r = SelectedRows[i3];
+    for (int i = 0; i < k; ++i) {
+        DataObject r = SelectedRows[i];
         for (; r.C.T != Constraint.EachDigitInRowOnce; r = r.R)  {
         }
         Digits[r.C.X, r.R.C.X] = r.R.R.C.X;
@@ -135,9 +135,9 @@ public partial class SudokuField
   private ColumnObject GetMinColumnObject() {
     ColumnObject result = (ColumnObject)h.R;
     int s = result.S;
-    for (ColumnObject ColumnObject = (ColumnObject)(result).R; ColumnObject != h; ColumnObject = (ColumnObject)ColumnObject.R) {
-        if (ColumnObject.S < s) {
-            result = ColumnObject;
+    for (ColumnObject c = (ColumnObject)result.R; c != h; c = (ColumnObject)c.R) {
+        if (c.S < s) {
+            result = c;
             s = result.S;
         }
     }
@@ -145,8 +145,8 @@ public partial class SudokuField
   }
 
   public SudokuField() {
-    Digits = new int[9, 9];
-    Lists = new SudokuList[9, 9];
+    Digits = new int[nn, nn];
+    Lists = new SudokuList[nn, nn];
     Clear();
   }
 
@@ -155,12 +155,12 @@ public partial class SudokuField
   }
 
   public SudokuField(string Init) {
-    Digits = new int[9, 9];
-    Lists = new SudokuList[9, 9];
+    Digits = new int[nn, nn];
+    Lists = new SudokuList[nn, nn];
     Clear();
-    for (int i = 0; i < 9; ++i)
-        for (int j = 0; j < 9; ++j)
-            Digits[i, j] = SubstringToDigit(Init.Substring(9 * i + j, 1));
+    for (int i = 0; i < nn; ++i)
+        for (int j = 0; j < nn; ++j)
+            Digits[i, j] = SubstringToDigit(Init.Substring(nn * i + j, 1));
   }
 
   public static int SubstringToDigit(string Substring) {
@@ -168,8 +168,8 @@ public partial class SudokuField
   }
 
   public void Clear() {
-    for (int i = 0; i < 9; ++i)
-        for (int j = 0; j < 9; ++j) {
+    for (int i = 0; i < nn; ++i)
+        for (int j = 0; j < nn; ++j) {
             Digits[i, j] = 0;
             Lists[i, j] = new SudokuList();
         }
@@ -196,20 +196,20 @@ public partial class SudokuField
   }
 
   public bool TestRules(int i, int j, int Digit) {
-    if (Digit <= 0  ||  Digit > 9)
+    if (Digit <= 0  ||  Digit > nn)
         return false;
-    int i3, j3;
-    for (i3 = 0; i3 < 9; ++i3) {
-        if (i3 != i  &&  Digits[i3, j] == Digit) // row
+    int k, l;
+    for (k = 0; k < nn; ++k) {
+        if (k != i  &&  Digits[k, j] == Digit) // column
             return false;
     }
-    for (j3 = 0; j3 < 9; ++j3) {
-        if (j3 != j  &&  Digits[i, j3] == Digit) // column
+    for (l = 0; l < nn; ++l) {
+        if (l != j  &&  Digits[i, l] == Digit) // row
             return false;
     }
-    for (i3 = i / 3 * 3; i3 < (i + 3) / 3 * 3; ++i3) { // block
-        for (j3 = j / 3 * 3; j3 < (j + 3) / 3 * 3; ++j3)
-            if ((i3 != i  &&  j3 != j)  &&  Digits[i3, j3] == Digit)
+    for (k = i / n * n; k < (i + n) / n * n; ++k) { // block
+        for (l = j / n * n; l < (j + n) / n * n; ++l)
+            if ((k != i  &&  l != j)  &&  Digits[k, l] == Digit)
                 return false;
     }
     return true;
@@ -217,12 +217,12 @@ public partial class SudokuField
 
   public SudokuField InitLists() {
     // clear Lists
-    for (int i = 0; i < 9; ++i)
-        for (int j = 0; j < 9; ++j)
+    for (int i = 0; i < nn; ++i)
+        for (int j = 0; j < nn; ++j)
             Lists[i, j] = new SudokuList();
     // Lock for all digits
-    for (int i = 0; i < 9; ++i)
-        for (int j = 0; j < 9; ++j)
+    for (int i = 0; i < nn; ++i)
+        for (int j = 0; j < nn; ++j)
             if (Digits[i, j] != 0)
                 Lock(i, j, Digits[i, j]);
     return this;
@@ -243,16 +243,16 @@ public partial class SudokuField
   }
 
   public SudokuField(int MinNumberOfDigits) {
-    Digits = new int[9, 9];
-    Lists = new SudokuList[9, 9];
+    Digits = new int[nn, nn];
+    Lists = new SudokuList[nn, nn];
     SudokuStatus Status;
     do {
         Clear();
-        for (int I = 0; I < 20; ) {
-            int i = r.Next(9), j = r.Next(9), Digit = r.Next(9) + 1;
+        for (int Count = 0; Count < 20; ) {
+            int i = r.Next(nn), j = r.Next(nn), Digit = r.Next(nn) + 1;
             if (Digits[i, j] == 0  &&  TestRules(i, j, Digit)) {
                 Digits[i, j] = Digit;
-                I++;
+                Count++;
             }
         }
         Status = GetStatus(810);
@@ -272,8 +272,8 @@ public partial class SudokuField
         Copy(MinimalPuzzle);
         int i, j;
         do {
-            i = r.Next(9);
-            j = r.Next(9);
+            i = r.Next(nn);
+            j = r.Next(nn);
         } while (Digits[i, j] == 0);
         Digits[i, j] = 0;
         if (AddDigits() != SudokuStatus.OneSolution)
@@ -284,8 +284,8 @@ public partial class SudokuField
     while (DigitCount < MinNumberOfDigits) {
         int i, j;
         do {
-            i = r.Next(9);
-            j = r.Next(9);
+            i = r.Next(nn);
+            j = r.Next(nn);
         } while  (Digits[i, j] != 0);
         Digits[i, j] = MinimalPuzzle.Digits[i, j];
     }
@@ -299,7 +299,7 @@ public partial class SudokuField
         return Status;
     }
     if (Status == SudokuStatus.MoreSolutions) {
-        int i = r.Next(9), j = r.Next(9), i0 = i, j0 = j;
+        int i = r.Next(nn), j = r.Next(nn), i0 = i, j0 = j;
         do {
             if (Solution.Digits[i, j] != SecondSolution.Digits[i, j]) {
                 Digits[i, j] = Solution.Digits[i, j];
@@ -308,8 +308,8 @@ public partial class SudokuField
                     return Status;
                 Digits[i, j] = 0;
             }
-            i = (i + (j + 1) / 9) % 9;
-            j = (j + 1) % 9;
+            i = (i + (j + 1) / nn) % nn;
+            j = (j + 1) % nn;
         } while (i != i0  ||  j != j0);
     }
     return Status;
@@ -350,8 +350,8 @@ public partial class SudokuField
                     return SudokuStatus.Timeout;
                 Digits[i, j] = Digit;
             }
-            i = (i + (j + 1) / 9) % 9;
-            j = (j + 1) % 9;
+            i = (i + (j + 1) / nn) % nn;
+            j = (j + 1) % nn;
         } while (i != 0  ||  j != 0);
     }
     return Status;
@@ -464,7 +464,7 @@ public class SudokuList
   }
 
   public System.Collections.IEnumerator GetEnumerator() {
-    for (int i = 1; i <= 9; ++i)
+    for (int i = 1; i <= SudokuField.nn; ++i)
         if ((Flags & (1 << i)) != 0)
             yield return i;
   }
