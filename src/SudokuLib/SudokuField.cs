@@ -39,7 +39,7 @@ namespace Sudoku
         for (int j = 0; j < nn; j++)
         {
           char[] c = Init.Substring(nn * i + j, 1).ToUpper().ToCharArray();
-          int k = (int)(c[0] <= '9' ? c[0] - '0' : c[0] - 'A' + 10);
+          int k = c[0] <= '9' ? c[0] - '0' : c[0] - 'A' + 10;
           if (k >= 1 && k <= nn) Digits[i, j] = k;
         }
     }
@@ -70,7 +70,7 @@ namespace Sudoku
     }
     public bool TestRules(int i, int j, int Digit)
     {
-      if (!(Digit > 0 && Digit <= 9)) return false;
+      if (!(Digit > 0 && Digit <= nn)) return false;
       for (int k = 0; k < nn; k++)
         if (k != i && Digits[k, j] == Digit) return false;
       for (int l = 0; l < nn; l++)
@@ -128,15 +128,15 @@ namespace Sudoku
         }
         Status = GetStatus(10 * nn * nn);
       } while (!(Status == SudokuStatus.OneSolution || Status == SudokuStatus.MoreSolutions) || !(AddDigits() == SudokuStatus.OneSolution));
-      SudokuField LocalSolution = new SudokuField(UniquePuzzle);
+      SudokuField MinimalPuzzle = new SudokuField(UniquePuzzle);
       int Counter = 15;
       while (true)
       {
         Copy(UniquePuzzle);
         if (DeleteDigits(MinNumberOfDigits) != SudokuStatus.OneSolution) break;
-        if (UniquePuzzle.DigitCount < LocalSolution.DigitCount) LocalSolution.Copy(UniquePuzzle);
-        if (LocalSolution.DigitCount <= MinNumberOfDigits || --Counter < 0) break;
-        Copy(LocalSolution);
+        if (UniquePuzzle.DigitCount < MinimalPuzzle.DigitCount) MinimalPuzzle.Copy(UniquePuzzle);
+        if (MinimalPuzzle.DigitCount <= MinNumberOfDigits || --Counter < 0) break;
+        Copy(MinimalPuzzle);
         int k, l;
         do
         {
@@ -146,8 +146,8 @@ namespace Sudoku
         Digits[k, l] = 0;
         if (AddDigits() != SudokuStatus.OneSolution) break;
       }
-      Copy(LocalSolution);
-      LocalSolution.Solve();
+      Copy(MinimalPuzzle);
+      MinimalPuzzle.Solve();
       while (DigitCount < MinNumberOfDigits)
       {
         int k, l;
@@ -156,7 +156,7 @@ namespace Sudoku
           k = r.Next(nn);
           l = r.Next(nn);
         } while (Digits[k, l] != 0);
-        Digits[k, l] = LocalSolution.Digits[k, l];
+        Digits[k, l] = MinimalPuzzle.Digits[k, l];
       }
       InitLists();
     }

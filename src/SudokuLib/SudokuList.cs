@@ -14,8 +14,8 @@ namespace Sudoku
       for (int i = 0; i < Init.Length; i++)
       {
         char[] c = Init.Substring(i, 1).ToUpper().ToCharArray();
-        int j = (int)(c[0] <= '9' ? c[0] - '0' : c[0] - 'A' + 10);
-        if (j >= 1 && j <= 9) Flags = (this + j).Flags;
+        int j = c[0] <= '9' ? c[0] - '0' : c[0] - 'A' + 10;
+        if (j >= 1 && j <= SudokuField.nn) Flags = (this + j).Flags;
       }
     }
 
@@ -41,7 +41,7 @@ namespace Sudoku
     }
     public System.Collections.IEnumerator GetEnumerator()
     {
-      for (int i = 1; i <= 9; i++)
+      for (int i = 1; i <= SudokuField.nn; i++)
         if ((Flags & 1 << (i - 1)) != 0) yield return i;
     }
     public override string ToString()
