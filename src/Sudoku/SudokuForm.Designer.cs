@@ -22,7 +22,7 @@ namespace Sudoku
 			this.ExitButton = new System.Windows.Forms.ToolStripButton();
 			this.StatusToolStrip = new System.Windows.Forms.ToolStrip();
 			this.StatusLabel = new System.Windows.Forms.ToolStripLabel();
-			this.toolStripLabel1 = new System.Windows.Forms.ToolStripLabel();
+			this.CopyrightLabel = new System.Windows.Forms.ToolStripLabel();
 			this.SudokuBox1 = new System.Windows.Forms.TextBox();
 			this.SudokuBox2 = new System.Windows.Forms.TextBox();
 			this.SudokuBox3 = new System.Windows.Forms.TextBox();
@@ -155,7 +155,7 @@ namespace Sudoku
 			this.ExitButton.Name = "ExitButton";
 			this.ExitButton.Size = new System.Drawing.Size(23, 22);
 			this.ExitButton.ToolTipText = "Beenden";
-			this.ExitButton.Click += new System.EventHandler(this.ToolStripExitButton_Click);
+			this.ExitButton.Click += new System.EventHandler(this.ExitButton_Click);
 			// 
 			// StatusToolStrip
 			// 
@@ -163,7 +163,7 @@ namespace Sudoku
 			this.StatusToolStrip.GripStyle = System.Windows.Forms.ToolStripGripStyle.Hidden;
 			this.StatusToolStrip.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
 			this.StatusLabel,
-			this.toolStripLabel1});
+			this.CopyrightLabel});
 			this.StatusToolStrip.Location = new System.Drawing.Point(0, 592);
 			this.StatusToolStrip.Name = "StatusToolStrip";
 			this.StatusToolStrip.Size = new System.Drawing.Size(466, 25);
@@ -175,12 +175,12 @@ namespace Sudoku
 			this.StatusLabel.Name = "StatusLabel";
 			this.StatusLabel.Size = new System.Drawing.Size(0, 22);
 			// 
-			// toolStripLabel1
+			// CopyrightLabel
 			// 
-			this.toolStripLabel1.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
-			this.toolStripLabel1.Name = "toolStripLabel1";
-			this.toolStripLabel1.Size = new System.Drawing.Size(129, 22);
-			this.toolStripLabel1.Text = "© by Jan Beispiel, 2006";
+			this.CopyrightLabel.Alignment = System.Windows.Forms.ToolStripItemAlignment.Right;
+			this.CopyrightLabel.Name = "CopyrightLabel";
+			this.CopyrightLabel.Size = new System.Drawing.Size(129, 22);
+			this.CopyrightLabel.Text = "© by Jan Beispiel, 2006";
 			// 
 			// SudokuBox1
 			// 
@@ -1669,7 +1669,7 @@ namespace Sudoku
 		private System.Windows.Forms.ToolStripButton ExitButton;
 		private System.Windows.Forms.ToolStrip StatusToolStrip;
 		private System.Windows.Forms.ToolStripLabel StatusLabel;
-		private System.Windows.Forms.ToolStripLabel toolStripLabel1;
+		private System.Windows.Forms.ToolStripLabel CopyrightLabel;
 		private System.Windows.Forms.TextBox SudokuBox1;
 		private System.Windows.Forms.TextBox SudokuBox2;
 		private System.Windows.Forms.TextBox SudokuBox3;

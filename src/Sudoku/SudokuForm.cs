@@ -5,7 +5,7 @@ using System.Diagnostics;
 
 namespace Sudoku
 {
-/** Main Form to show and Manupulate a (preferably) classic Sudoku Field.
+/** Main Form to show and Manipulate a (preferably) classic Sudoku Field.
  */
 public partial class SudokuForm: Form
 	{
@@ -89,20 +89,20 @@ public partial class SudokuForm: Form
 
 		// Find out number of digits
 
-		int HoleCount= 0;
+		int NumberOfDigits= 0;
 		foreach( Control C in SudokuPanel.Controls)
 			if( (C is RadioButton) && ((RadioButton)C).Checked)
-				HoleCount = int.Parse( C.Tag.ToString());
+				NumberOfDigits = int.Parse( C.Tag.ToString());
 
 		// Create Fields until one with a given (or smaller) number
 		// of digits is found. Then take it.
 
 		for( int i=0; i<10; i++)
 			{
-			SudokuField NewField= new SudokuField( HoleCount);
+			SudokuField NewField= new SudokuField( NumberOfDigits);
 			if( (Field.DigitCount==0) || (NewField.DigitCount < Field.DigitCount))
 				Field= NewField;
-			if( Field.DigitCount==HoleCount)
+			if( Field.DigitCount==NumberOfDigits)
 				break;
 			}
 		OutputField( true, false);
@@ -322,7 +322,7 @@ public partial class SudokuForm: Form
 		if( EmptyMode)
 			{
 			// Select whole digit to be overwritten if User has clicked
-			// somewhere ito the digit's area.
+			// somewhere into the digit's area.
 
 			if( TB.Focused)
 				{
@@ -516,7 +516,7 @@ public partial class SudokuForm: Form
 
 	/** Exit Program.
 	 */
-	private void ToolStripExitButton_Click
+	private void ExitButton_Click
 			(
 			object sender,
 			EventArgs e
