@@ -18,6 +18,9 @@ public partial class SudokuForm: Form
 	private bool         EmptyMode;
 	private Point        MouseLocation;
 	private Stopwatch    ElapsedTime;
+	private static readonly Font DigitFont    = new Font( "Verdana", 28, FontStyle.Regular, GraphicsUnit.Point);
+	private static readonly Font BoldDigitFont= new Font( "Verdana", 28, FontStyle.Bold, GraphicsUnit.Point);
+	private static readonly Font ListFont     = new Font( "Courier New", 9, FontStyle.Regular, GraphicsUnit.Point);
 
 	/** Create a Form and fill it with all the relevant Textboxes.
 	 */
@@ -275,20 +278,14 @@ public partial class SudokuForm: Form
 						if( !TB.ReadOnly)
 							TB.BackColor = Color.Empty;
 						}
-					TB.Font  = new Font( "Verdana", 28,
-						TB.ReadOnly? FontStyle.Bold: FontStyle.Regular,
-						GraphicsUnit.Point
-						);
+					TB.Font  = TB.ReadOnly? BoldDigitFont: DigitFont;
 					TB.Text = (Value!=0)? Value.ToString(): "";
 					}
 				else
 					{
 					TB.ReadOnly = false;
 					TB.BackColor= Color.Empty;
-					TB.Font  = new Font( "Courier New", 9,
-						FontStyle.Regular,
-						GraphicsUnit.Point
-						);
+					TB.Font  = ListFont;
 
 					if( HintCheckBox.Enabled && HintCheckBox.Checked)
 						TB.Text = TextBoxString(
